@@ -19,6 +19,7 @@ static class Ui
     public static readonly List<string> Messages = new List<string>();
     public static readonly Queue<string> FilesToChoose = new Queue<string>();
     private static readonly HashSet<Form> closedMessageBoxes = new HashSet<Form>();
+    private static readonly HashSet<Form> hookedDialogs = new HashSet<Form>();
 
     // One UI thread for all tests: Mono's WinForms synchronization context posts to the thread it began on.
     private static readonly BlockingCollection<Action> tests = new BlockingCollection<Action>();
@@ -89,8 +90,16 @@ static class Ui
                 Messages.Add((string)text.GetValue(form));
                 form.BeginInvoke((MethodInvoker)(() => form.DialogResult = DialogResult.OK));
             }
-            else if (form.GetType().Name == "DialogForm" && form.Visible && form.DialogResult == DialogResult.None)
+            else if (form.GetType().Name == "DialogForm" && form.Visible && form.Tag == null)
             {
+                // Mono shows the same dialog form again: answer each showing once
+                form.Tag = "answered";
+
+                if (hookedDialogs.Add(form))
+                {
+                    form.VisibleChanged += (sender, e) => form.Tag = null;
+                }
+
                 List<Control> controls = Descendants(form).ToList();
 
                 bool choose = FilesToChoose.Count > 0;

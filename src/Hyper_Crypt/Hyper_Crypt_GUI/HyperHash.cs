@@ -195,6 +195,7 @@ namespace Hyper_Crypt.Forms
         {
             if (isValid())
             {
+                fileName = browseFileTextBox.Text;
                 selectedAlgorithmIndex = algorithmComboBox.SelectedIndex;
                 working = true;
                 progressSpinner.Visible = true;
@@ -208,6 +209,7 @@ namespace Hyper_Crypt.Forms
         {
             if (isValid())
             {
+                fileName = browseReferenceFileTextBox.Text;
                 selectedAlgorithmIndex = algorithmComboBox.SelectedIndex;
                 working = true;
                 progressSpinner.Visible = true;
