@@ -9,6 +9,20 @@ using Xunit;
 
 public class MainWindowTests
 {
+    private static string NotesFile()
+    {
+        string file = Path.Combine(Ui.TempDir(), "notes.txt");
+        File.WriteAllText(file, "secret notes");
+        return file;
+    }
+
+    private static HyperCrypt_Main MainWindowWithKey(string key)
+    {
+        HyperCrypt_Main main = new HyperCrypt_Main();
+        Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = key;
+        return main;
+    }
+
     [Fact]
     public void StartsOnFileEncryptionAndOpensTheOtherWindows()
     {
@@ -73,11 +87,9 @@ public class MainWindowTests
     {
         Ui.Run(() =>
         {
-            string dir = Ui.TempDir();
-            string file = Path.Combine(dir, "notes.txt");
-            File.WriteAllText(file, "secret notes");
-            HyperCrypt_Main main = new HyperCrypt_Main();
-            Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = "key one";
+            string file = NotesFile();
+            string dir = Path.GetDirectoryName(file);
+            HyperCrypt_Main main = MainWindowWithKey("key one");
 
             Ui.Drop(main, "encryptFileTile_DragDrop", file);
             Ui.WaitForMessage("Encryption complete.");
@@ -95,11 +107,9 @@ public class MainWindowTests
     {
         Ui.Run(() =>
         {
-            string dir = Ui.TempDir();
-            string file = Path.Combine(dir, "notes.txt");
-            File.WriteAllText(file, "secret notes");
-            HyperCrypt_Main main = new HyperCrypt_Main();
-            Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = "key one";
+            string file = NotesFile();
+            string dir = Path.GetDirectoryName(file);
+            HyperCrypt_Main main = MainWindowWithKey("key one");
             Ui.Get<CheckBox>(main, "overwriteOriginalFileCheckbox").Checked = true;
 
             Ui.Drop(main, "encryptFileTile_DragDrop", file);
@@ -118,10 +128,9 @@ public class MainWindowTests
     {
         Ui.Run(() =>
         {
-            string dir = Ui.TempDir();
-            string file = Path.Combine(dir, "notes.txt");
-            File.WriteAllText(file, "secret notes");
-            HyperCrypt_Main main = new HyperCrypt_Main();
+            string file = NotesFile();
+            string dir = Path.GetDirectoryName(file);
+            HyperCrypt_Main main = MainWindowWithKey("");
             TextBox key = Ui.Get<TextBox>(main, "encryptionKeyTextBox");
 
             Ui.Drop(main, "encryptFileTile_DragDrop", file);
@@ -150,8 +159,7 @@ public class MainWindowTests
             Directory.CreateDirectory(Path.GetDirectoryName(second));
             File.WriteAllText(first, "first file");
             File.WriteAllText(second, "second file");
-            HyperCrypt_Main main = new HyperCrypt_Main();
-            Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = "folder key";
+            HyperCrypt_Main main = MainWindowWithKey("folder key");
 
             Ui.Drop(main, "encryptFolderTile_DragDrop", dir);
             Ui.WaitForMessage("Encryption complete.");
@@ -171,10 +179,9 @@ public class MainWindowTests
     {
         Ui.Run(() =>
         {
-            string dir = Ui.TempDir();
+            string file = NotesFile();
+            string dir = Path.GetDirectoryName(file);
             string hcv = Path.Combine(dir, "vars.HCV");
-            string file = Path.Combine(dir, "notes.txt");
-            File.WriteAllText(file, "secret notes");
 
             KeyGenerator keyGenerator = new KeyGenerator();
             Ui.Get<TextBox>(keyGenerator, "iterationCountTextBox").Text = "5000";
@@ -182,8 +189,7 @@ public class MainWindowTests
             Ui.Call(keyGenerator, "generateHCVFileButton_Click");
             Assert.Equal("5000", File.ReadAllLines(hcv)[2]);
 
-            HyperCrypt_Main main = new HyperCrypt_Main();
-            Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = "key one";
+            HyperCrypt_Main main = MainWindowWithKey("key one");
             CheckBox useHCV = Ui.Get<CheckBox>(main, "useHCVFileCheckbox");
             useHCV.Checked = true;
             Ui.FilesToChoose.Enqueue(hcv);
@@ -212,13 +218,10 @@ public class MainWindowTests
     {
         Ui.Run(() =>
         {
-            string dir = Ui.TempDir();
-            string hcv = Path.Combine(dir, "bad.HCV");
-            string file = Path.Combine(dir, "notes.txt");
+            string file = NotesFile();
+            string hcv = Path.Combine(Path.GetDirectoryName(file), "bad.HCV");
             File.WriteAllLines(hcv, new[] { Convert.ToBase64String(new byte[16]), "extra", "1000" });
-            File.WriteAllText(file, "secret notes");
-            HyperCrypt_Main main = new HyperCrypt_Main();
-            Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = "key one";
+            HyperCrypt_Main main = MainWindowWithKey("key one");
             Ui.Get<CheckBox>(main, "useHCVFileCheckbox").Checked = true;
 
             Ui.FilesToChoose.Enqueue(hcv);
@@ -228,7 +231,7 @@ public class MainWindowTests
             Ui.Drop(main, "encryptFileTile_DragDrop", file);
             Ui.WaitForMessage("Encryption failed for");
             Assert.Contains("You have not chosen an HCV file.", Ui.Messages);
-            Assert.Equal(new[] { hcv, file }.OrderBy(f => f), Directory.GetFiles(dir).OrderBy(f => f));
+            Assert.Equal(new[] { hcv, file }.OrderBy(f => f), Directory.GetFiles(Path.GetDirectoryName(file)).OrderBy(f => f));
         });
     }
 }
