@@ -30,6 +30,9 @@ static class Ui
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
+            // An exception in the message loop fails the test instead of opening Mono's exception window
+            Application.ThreadException += (sender, e) => Messages.Add("Unhandled: " + e.Exception);
+
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) => AnswerModalWindows();
             timer.Start();
@@ -65,6 +68,11 @@ static class Ui
                     failure = ExceptionDispatchInfo.Capture(ex);
                 }
 
+                if (failure == null && Messages.Any(m => m.StartsWith("Unhandled: ")))
+                {
+                    failure = ExceptionDispatchInfo.Capture(new Exception(string.Join("\n", Messages)));
+                }
+
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     form.Dispose();
@@ -79,13 +87,26 @@ static class Ui
         failure?.Throw();
     }
 
+    // A message box that a worker opens meanwhile can change the open forms or lack its handle yet:
+    // the next tick answers it.
     private static void AnswerModalWindows()
+    {
+        try
+        {
+            AnswerOpenForms();
+        }
+        catch (InvalidOperationException)
+        {
+        }
+    }
+
+    private static void AnswerOpenForms()
     {
         foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
         {
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 
-            if (text != null && closedMessageBoxes.Add(form))
+            if (text != null && form.IsHandleCreated && closedMessageBoxes.Add(form))
             {
                 Messages.Add((string)text.GetValue(form));
                 form.BeginInvoke((MethodInvoker)(() => form.DialogResult = DialogResult.OK));
