@@ -37,7 +37,8 @@ namespace Crypt_Engine
             }
         }
 
-        // Decrypt what EncryptString gave; a wrong key or damaged text throws.
+        // Decrypt what EncryptString gave. A wrong key or damaged text mostly throws, on its padding or
+        // its UTF-8, but the text carries no MAC: a change to it can also pass unseen.
         public static string DecryptString(string text, byte[] key)
         {
             byte[] data = Convert.FromBase64String(text);

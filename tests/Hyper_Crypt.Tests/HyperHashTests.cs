@@ -64,6 +64,7 @@ public class HyperHashTests
             File.WriteAllText(file, "abc");
             File.WriteAllText(referenceFile, "abd");
             HyperHash hyperHash = new HyperHash();
+            hyperHash.Show();
             TextBox computed = Ui.Get<TextBox>(hyperHash, "computedHashFileTextBox");
             Control match = Ui.Get<Control>(hyperHash, "matchFileLabel");
 
@@ -90,6 +91,13 @@ public class HyperHashTests
             Ui.Call(hyperHash, "recomputeReferenceFileHashButton_Click");
             Ui.WaitFor(() => !Ui.Get<bool>(hyperHash, "working"));
             Assert.Equal("Hashes match", match.Text);
+
+            // A file that can no longer be read is reported, and its earlier hash is not shown as its own
+            File.Delete(file);
+            Ui.Call(hyperHash, "recomputeButton_Click");
+            Ui.WaitFor(() => !Ui.Get<bool>(hyperHash, "working"));
+            Assert.Contains("Failed to hash the file.", Ui.Messages);
+            Assert.Equal("", computed.Text);
         });
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -19,6 +20,7 @@ public class MainWindowTests
     private static HyperCrypt_Main MainWindowWithKey(string key)
     {
         HyperCrypt_Main main = new HyperCrypt_Main();
+        main.Show();
         Ui.Get<TextBox>(main, "encryptionKeyTextBox").Text = key;
         return main;
     }
@@ -219,11 +221,16 @@ public class MainWindowTests
         Ui.Run(() =>
         {
             string file = NotesFile();
+            string good = Path.Combine(Path.GetDirectoryName(file), "good.HCV");
             string hcv = Path.Combine(Path.GetDirectoryName(file), "bad.HCV");
-            File.WriteAllLines(hcv, new[] { Convert.ToBase64String(new byte[16]), "extra", "1000" });
+            File.WriteAllLines(good, new[] { Convert.ToBase64String(new byte[32]), "extra", "1000" });
+            File.WriteAllLines(hcv, new[] { Convert.ToBase64String(new byte[32]), "other", "0" });
             HyperCrypt_Main main = MainWindowWithKey("key one");
             Ui.Get<CheckBox>(main, "useHCVFileCheckbox").Checked = true;
 
+            // A corrupted file after a good one leaves no HCV file chosen, not a mix of the two
+            Ui.FilesToChoose.Enqueue(good);
+            Ui.Call(main, "browseHCVFileButton_Click");
             Ui.FilesToChoose.Enqueue(hcv);
             Ui.Call(main, "browseHCVFileButton_Click");
             Assert.Equal(new[] { "HCV file is corrupted." }, Ui.Messages);
@@ -231,7 +238,24 @@ public class MainWindowTests
             Ui.Drop(main, "encryptFileTile_DragDrop", file);
             Ui.WaitForMessage("Encryption failed for");
             Assert.Contains("You have not chosen an HCV file.", Ui.Messages);
-            Assert.Equal(new[] { hcv, file }.OrderBy(f => f), Directory.GetFiles(Path.GetDirectoryName(file)).OrderBy(f => f));
+            Assert.Equal(new[] { good, hcv, file }.OrderBy(f => f), Directory.GetFiles(Path.GetDirectoryName(file)).OrderBy(f => f));
+        });
+    }
+
+    [Fact]
+    public void AWorkerThatStopsOnAnErrorIsNotReportedComplete()
+    {
+        Ui.Run(() =>
+        {
+            HyperCrypt_Main main = new HyperCrypt_Main();
+            RunWorkerCompletedEventArgs stopped = new RunWorkerCompletedEventArgs(null, new IOException(), false);
+
+            foreach (string handler in new[] { "encryptionWorker_WorkCompleted", "decryptionWorker_WorkCompleted", "folderEncryptionWorker_WorkCompleted", "folderDecryptionWorker_DoWork" })
+            {
+                Ui.Call(main, handler, stopped);
+            }
+
+            Assert.Equal(4, Ui.Messages.Count(m => m.EndsWith("failed for 0 file(s).")));
         });
     }
 }

@@ -30,6 +30,9 @@ static class Ui
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
+            // As .NET does under a debugger: a control touched from a worker thread throws
+            Control.CheckForIllegalCrossThreadCalls = true;
+
             // An exception in the message loop fails the test instead of opening Mono's exception window
             Application.ThreadException += (sender, e) => Messages.Add("Unhandled: " + e.Exception);
 
@@ -170,7 +173,8 @@ static class Ui
     // Calls a form's event handler as its control would.
     public static void Call(object form, string handler, EventArgs e = null)
     {
-        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+        e = e ?? EventArgs.Empty;
+        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), e.GetType() }, null).Invoke(form, new object[] { form, e });
     }
 
     public static void Drop(object form, string handler, params string[] paths)

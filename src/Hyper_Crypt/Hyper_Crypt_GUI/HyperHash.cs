@@ -424,6 +424,10 @@ namespace Hyper_Crypt.Forms
 
         private void hashFileWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            // A failed run leaves no hash, so no earlier one is taken for this file's.
+            computedHash_File = null;
+            string key = (string)Invoke((Func<string>)(() => encryptionKeyTextBox.Text));
+
             using (Stream input = File.OpenRead(fileName))
             {
                 try
@@ -443,13 +447,13 @@ namespace Hyper_Crypt.Forms
                             computedHash_File = Hashing.BuildString(Hashing.HashFile(input, Hashing.Algorithms.SHA512));
                             break;
                         case 4:
-                            computedHash_File = Hashing.BuildString(Hashing.HashFileHMAC(encryptionKeyTextBox.Text, input, Hashing.Algorithms.HMACSHA256));
+                            computedHash_File = Hashing.BuildString(Hashing.HashFileHMAC(key, input, Hashing.Algorithms.HMACSHA256));
                             break;
                         case 5:
-                            computedHash_File = Hashing.BuildString(Hashing.HashFileHMAC(encryptionKeyTextBox.Text, input, Hashing.Algorithms.HMACSHA384));
+                            computedHash_File = Hashing.BuildString(Hashing.HashFileHMAC(key, input, Hashing.Algorithms.HMACSHA384));
                             break;
                         case 6:
-                            computedHash_File = Hashing.BuildString(Hashing.HashFileHMAC(encryptionKeyTextBox.Text, input, Hashing.Algorithms.HMACSHA512));
+                            computedHash_File = Hashing.BuildString(Hashing.HashFileHMAC(key, input, Hashing.Algorithms.HMACSHA512));
                             break;
                     }
                 }
@@ -468,6 +472,10 @@ namespace Hyper_Crypt.Forms
                 computedHashFileTextBox.Text = computedHash_File;
 
             CompareHashes_File(!compareWithFileCheckBox.Checked);
+
+            if (computedHash_File == null)
+                MetroMessageBox.Show(this, "Failed to hash the file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
             working = false;
             progressSpinner.Visible = false;
         }

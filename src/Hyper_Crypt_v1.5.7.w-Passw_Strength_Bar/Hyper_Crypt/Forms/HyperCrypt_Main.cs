@@ -262,6 +262,7 @@ namespace Hyper_Crypt.Forms
                         }
                         catch (Exception)
                         {
+                            HCVChosen = false;
                             MetroMessageBox.Show(this, "HCV file is corrupted.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
@@ -392,7 +393,7 @@ namespace Hyper_Crypt.Forms
 
                 else
                 {
-                    MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error)));
                     encFailed = true;
                     fileEncryptionWorker.CancelAsync();
                 }
@@ -434,7 +435,7 @@ namespace Hyper_Crypt.Forms
                 catch (Exception ex)
                 {
                     File.Delete(currentFileName);
-                    DialogResult diaRes = MetroMessageBox.Show(this, "Failed to encrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                    DialogResult diaRes = (DialogResult)Invoke((Func<DialogResult>)(() => MetroMessageBox.Show(this, "Failed to encrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error)));
 
                     if (diaRes == DialogResult.Cancel)
                     {
@@ -458,7 +459,7 @@ namespace Hyper_Crypt.Forms
             progressSpinner.Visible = false;
             working = false;
 
-            if (!encFailed)
+            if (!encFailed && e.Error == null)
             {
                 MetroMessageBox.Show(this, "Encryption complete.", "Complete.", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -501,9 +502,9 @@ namespace Hyper_Crypt.Forms
 
                 else
                 {
-                    MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error)));
                     decFailed = true;
-                    fileEncryptionWorker.CancelAsync();
+                    fileDecryptionWorker.CancelAsync();
                 }
             }
 
@@ -556,7 +557,7 @@ namespace Hyper_Crypt.Forms
                 {
                     File.Delete(currentFileName);
 
-                    DialogResult diaRes = MetroMessageBox.Show(this, "Failed to decrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                    DialogResult diaRes = (DialogResult)Invoke((Func<DialogResult>)(() => MetroMessageBox.Show(this, "Failed to decrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error)));
 
                     if (diaRes == DialogResult.Cancel)
                     {
@@ -580,7 +581,7 @@ namespace Hyper_Crypt.Forms
             progressSpinner.Visible = false;
             working = false;
 
-            if (!decFailed)
+            if (!decFailed && e.Error == null)
             {
                 MetroMessageBox.Show(this, "Decryption complete.", "Complete.", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -626,7 +627,7 @@ namespace Hyper_Crypt.Forms
 
                 else
                 {
-                    MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error)));
                     encFailed_Folder = true;
                     folderEncryptionWorker.CancelAsync();
                 }
@@ -669,7 +670,7 @@ namespace Hyper_Crypt.Forms
                     {
                         File.Delete(currentFileName);
                         File.Delete(Path.GetDirectoryName(currentFileName) + "\\" + Path.GetFileNameWithoutExtension(currentFileName) + ".bak");
-                        DialogResult diaRes = MetroMessageBox.Show(this, "Failed to encrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                        DialogResult diaRes = (DialogResult)Invoke((Func<DialogResult>)(() => MetroMessageBox.Show(this, "Failed to encrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error)));
 
                         if (diaRes == DialogResult.Cancel)
                         {
@@ -697,7 +698,7 @@ namespace Hyper_Crypt.Forms
             working = false;
             Array.Clear(selectedFolders, 0, selectedFolders.Length);
 
-            if (!encFailed_Folder)
+            if (!encFailed_Folder && e.Error == null)
             {
                 MetroMessageBox.Show(this, "Encryption complete.", "Complete.", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -740,7 +741,7 @@ namespace Hyper_Crypt.Forms
 
                 else
                 {
-                    MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "You have not chosen an HCV file.", "Error.", MessageBoxButtons.OK, MessageBoxIcon.Error)));
                     decFailed_Folder = true;
                     folderDecryptionWorker.CancelAsync();
                 }
@@ -784,7 +785,7 @@ namespace Hyper_Crypt.Forms
                         File.Delete(currentFileName);
                         File.Delete(Path.GetDirectoryName(currentFileName) + "\\" + Path.GetFileNameWithoutExtension(currentFileName) + ".bak");
 
-                        DialogResult diaRes = MetroMessageBox.Show(this, "Failed to decrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                        DialogResult diaRes = (DialogResult)Invoke((Func<DialogResult>)(() => MetroMessageBox.Show(this, "Failed to decrypt " + Path.GetFileName(filePath) + ". \n \n" + ex, "Error.", MessageBoxButtons.OKCancel, MessageBoxIcon.Error)));
 
                         if (diaRes == DialogResult.Cancel)
                         {
@@ -812,7 +813,7 @@ namespace Hyper_Crypt.Forms
             working = false;
             Array.Clear(selectedFolders, 0, selectedFolders.Length);
 
-            if (!decFailed_Folder)
+            if (!decFailed_Folder && e.Error == null)
             {
                 MetroMessageBox.Show(this, "Decryption complete.", "Complete.", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
