@@ -281,7 +281,7 @@ namespace Hyper_Crypt.Forms
             this.hideKeyCheckbox.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.metroToolTip.SetToolTip(this.hideKeyCheckbox, " Whether to hide the characters of the key.");
             this.hideKeyCheckbox.UseSelectable = true;
-            this.hideKeyCheckbox.CheckedChanged += new System.EventHandler(this.showKeyCheckbox_CheckedChanged);
+            this.hideKeyCheckbox.CheckedChanged += new System.EventHandler(this.hideKeyCheckbox_CheckedChanged);
             // 
             // encryptionKeyTextBox
             // 
@@ -572,7 +572,7 @@ namespace Hyper_Crypt.Forms
             // folderDecryptionWorker
             // 
             this.folderDecryptionWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.folderDecryptionWorker_DoWork);
-            this.folderDecryptionWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.folderDecryptionWorker_DoWork);
+            this.folderDecryptionWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.folderDecryptionWorker_WorkCompleted);
             // 
             // HyperCrypt_Main
             // 

@@ -321,7 +321,7 @@ namespace Hyper_Crypt.Forms
             }
         }
 
-        private void showKeyCheckbox_CheckedChanged(object sender, EventArgs e)
+        private void hideKeyCheckbox_CheckedChanged(object sender, EventArgs e)
         {
             if (hideKeyCheckbox.Checked)
             {
@@ -807,7 +807,7 @@ namespace Hyper_Crypt.Forms
             }
         }
 
-        private void folderDecryptionWorker_DoWork(object sender, RunWorkerCompletedEventArgs e)
+        private void folderDecryptionWorker_WorkCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressSpinner.Visible = false;
             working = false;

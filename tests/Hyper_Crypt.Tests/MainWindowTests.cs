@@ -250,7 +250,7 @@ public class MainWindowTests
             HyperCrypt_Main main = new HyperCrypt_Main();
             RunWorkerCompletedEventArgs stopped = new RunWorkerCompletedEventArgs(null, new IOException(), false);
 
-            foreach (string handler in new[] { "encryptionWorker_WorkCompleted", "decryptionWorker_WorkCompleted", "folderEncryptionWorker_WorkCompleted", "folderDecryptionWorker_DoWork" })
+            foreach (string handler in new[] { "encryptionWorker_WorkCompleted", "decryptionWorker_WorkCompleted", "folderEncryptionWorker_WorkCompleted", "folderDecryptionWorker_WorkCompleted" })
             {
                 Ui.Call(main, handler, stopped);
             }
