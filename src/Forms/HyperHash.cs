@@ -241,7 +241,7 @@ namespace Hyper_Crypt.Forms
 
         private void computedHashFileTextBox_TextChanged(object sender, EventArgs e)
         {
-            if ((referenceFileHash != "" || referenceHashFileTextBox.Text != ""))
+            if (referenceFileHash != "" || referenceHashFileTextBox.Text != "")
             {
                 if (computedHashFileTextBox.Text != "")
                 {
