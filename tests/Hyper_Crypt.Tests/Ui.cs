@@ -174,7 +174,7 @@ static class Ui
     public static void Call(object form, string handler, EventArgs e = null)
     {
         e = e ?? EventArgs.Empty;
-        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), e.GetType() }, null).Invoke(form, new object[] { form, e });
+        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
     }
 
     public static void Drop(object form, string handler, params string[] paths)
